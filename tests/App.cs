@@ -1,4 +1,5 @@
 using System;
+using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -9,8 +10,9 @@ using System.Windows.Forms;
 namespace main.Tests
 {
     /// <summary>
-    /// The program as its own Main starts it, on a UI thread of its own. Controls and handlers are
-    /// private, so they are reached by reflection, and every use of them runs on that thread.
+    /// The program as stubs/start.sh starts it (the launcher, then the program's own Main), on a
+    /// UI thread of its own. Controls and handlers are private, so they are reached by
+    /// reflection, and every use of them runs on that thread.
     /// </summary>
     sealed class App : IDisposable
     {
@@ -19,27 +21,50 @@ namespace main.Tests
 
         public App()
         {
-            MethodInfo main = typeof(Form1).Assembly.GetType("main.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            MethodInfo main = typeof(Launcher.SerialEvents).Assembly.GetType("Launcher.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
             ui = new Thread(() => main.Invoke(null, null));
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
             Form = WaitFor(() => Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f.IsHandleCreated && f.Visible));
+            Device.Clear();
+        }
+
+        public static SerialPort Port
+        {
+            get { return (SerialPort)typeof(Form1).GetField("_serialPort", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null); }
         }
 
         public static T WaitFor<T>(Func<T> found) where T : class
         {
-            for (int i = 0; i < 500; i++)
+            for (int i = 0; i < 250; i++)
             {
-                T value = found();
-                if (value != null) return value;
+                try
+                {
+                    T value = found();
+                    if (value != null) return value;
+                }
+                catch (InvalidOperationException)
+                {
+                    // A form collection changed while it was read: look again.
+                }
                 Thread.Sleep(20);
             }
             throw new TimeoutException();
         }
 
+        public void WaitUntil(Func<bool> done)
+        {
+            WaitFor(() => Ui(done) ? "" : null);
+        }
+
         public T Get<T>(string name)
         {
             return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        public string Text(string name)
+        {
+            return Ui(() => Get<Control>(name).Text);
         }
 
         public T Ui<T>(Func<T> read)
@@ -52,9 +77,54 @@ namespace main.Tests
             Form.Invoke(act);
         }
 
+        /// <summary>
+        /// Runs the action without waiting for it, for one that opens a message box.
+        /// </summary>
+        public void Later(Action act)
+        {
+            Form.BeginInvoke(act);
+        }
+
+        /// <summary>
+        /// Waits for a message box, presses its button and gives its message.
+        /// </summary>
+        public static string Answer(string button)
+        {
+            Form box = WaitFor(() => Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible));
+            string message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            box.Invoke(new Action(() => box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick()));
+            return message;
+        }
+
+        public void Click(string button)
+        {
+            Ui(() => Get<Button>(button).PerformClick());
+        }
+
+        /// <summary>
+        /// Picks the port in the box and clicks Connect; the module answers with "iamhere".
+        /// </summary>
+        public void Connect()
+        {
+            Ui(() =>
+            {
+                Get<TabControl>("tabControl1").SelectedIndex = 0;
+                Get<ComboBox>("com_port_cB1").SelectedItem = Device.Port;
+                Get<Button>("comport_connect_bt1").PerformClick();
+            });
+            Xunit.Assert.Equal(" PCCONN", Device.Next());
+            Device.Send("iamhere");
+            WaitUntil(() => Get<Control>("COM_open_info_rtb").Text == "EFM connected");
+        }
+
         public void Dispose()
         {
-            Form.BeginInvoke(new Action(Form.Close));
+            if (ui.IsAlive && !Form.IsDisposed)
+            {
+                bool open = Port.IsOpen;
+                Later(Form.Close);
+                if (open) Answer("Yes");
+            }
             ui.Join(10000);
         }
     }
