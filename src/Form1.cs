@@ -374,7 +374,7 @@ namespace main
                 {
                     try
                     {
-                        String temp = msg.Substring(((msg.IndexOf(":")) + 4), 1);
+                        String temp = msg.Substring(((msg.IndexOf(":")) + 2), 1);
                         operator_state_textBox.Text = " ";
                         switch (temp)
                         {
@@ -884,7 +884,7 @@ namespace main
             // Builds one '*'-separated record after the "FLSU:" prefix, with a trailing '*'. Any
             // '*' typed into a text field would split that field in two. All four Save buttons
             // send this same full record.
-            tmp2 = "FLSU:" + "RFLSU*" + partner_tel_num_tb.Text+"*"+ home_operator.Text+"*"+ apn_tb.Text+"*"+ webpageip_tb.Text+"*"+ webpageport_tb.Text+"*"+ webpage_sub_tb.Text+"*"+ credit_num_tb.Text + "*" + credit_msg_tb.Text + "*" + interval_timestamp_num.Value + "*" + interval_sms_num.Value + "*" + interval_gprs_num.Value + "*" + Sensor1_comboBox1.Text + "*" + treshold_value_1_tb.Text + "*" + treshold_value_2_tb.Text + "*" + Sensor2_comboBox2.Text + "*" + treshold_value_3_tb.Text + "*" + treshold_value_4_tb.Text + "*" + mesg + "*";
+            tmp2 = "FLSU:" + "RFLSU*" + partner_tel_num_tb.Text+"*"+ home_operator.Text+"*"+ apn_tb.Text+"*"+ webpageip_tb.Text+"*"+ webpageport_tb.Text+"*"+ webpage_sub_tb.Text+"*"+ credit_num_tb.Text + "*" + credit_msg_tb.Text + "*" + interval_timestamp_num.Value + "*" + interval_gprs_num.Value + "*" + interval_sms_num.Value + "*" + Sensor1_comboBox1.Text + "*" + treshold_value_1_tb.Text + "*" + treshold_value_2_tb.Text + "*" + Sensor2_comboBox2.Text + "*" + treshold_value_3_tb.Text + "*" + treshold_value_4_tb.Text + "*" + mesg + "*";
 	
 	        serialPort_write(tmp2);
         }

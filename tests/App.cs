@@ -96,9 +96,25 @@ namespace main.Tests
             return message;
         }
 
+        /// <summary>
+        /// Shows the tab that holds the button, as a user would, and clicks it.
+        /// </summary>
         public void Click(string button)
         {
-            Ui(() => Get<Button>(button).PerformClick());
+            Ui(() =>
+            {
+                Button pressed = Get<Button>(button);
+                for (Control c = pressed; c != null; c = c.Parent)
+                {
+                    if (c is TabPage) Get<TabControl>("tabControl1").SelectedTab = (TabPage)c;
+                }
+                pressed.PerformClick();
+            });
+        }
+
+        public void Set(string name, string text)
+        {
+            Ui(() => Get<Control>(name).Text = text);
         }
 
         /// <summary>
@@ -106,12 +122,8 @@ namespace main.Tests
         /// </summary>
         public void Connect()
         {
-            Ui(() =>
-            {
-                Get<TabControl>("tabControl1").SelectedIndex = 0;
-                Get<ComboBox>("com_port_cB1").SelectedItem = Device.Port;
-                Get<Button>("comport_connect_bt1").PerformClick();
-            });
+            Ui(() => Get<ComboBox>("com_port_cB1").SelectedItem = Device.Port);
+            Click("comport_connect_bt1");
             Xunit.Assert.Equal(" PCCONN", Device.Next());
             Device.Send("iamhere");
             WaitUntil(() => Get<Control>("COM_open_info_rtb").Text == "EFM connected");
@@ -119,11 +131,15 @@ namespace main.Tests
 
         public void Dispose()
         {
-            if (ui.IsAlive && !Form.IsDisposed)
+            try
             {
                 bool open = Port.IsOpen;
                 Later(Form.Close);
                 if (open) Answer("Yes");
+            }
+            catch (InvalidOperationException)
+            {
+                // The test closed the window itself.
             }
             ui.Join(10000);
         }

@@ -109,7 +109,7 @@ namespace Module
             }
             else if (command == "CRED")
             {
-                Answer("Vas kredit je 152,30 Kc.");
+                Answer("Aktualni kredit 152,30 Kc.");
             }
         }
 
