@@ -31,6 +31,8 @@ fi
 pids+=($!)
 
 cd stubs/Launcher/bin/Debug/net48
+# Help > View help hands EFMGSMhelp.chm to this viewer.
+export MONO_HELP_VIEWER=${MONO_HELP_VIEWER:-xchm}
 preload=$root/stubs/bin/serial_ioctl.so
 if [ -n "${DISPLAY:-}" ]; then
   LD_PRELOAD=$preload mono Launcher.exe
