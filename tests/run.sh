@@ -16,4 +16,4 @@ for _ in $(seq 50); do [ -e "$EFM_TEST_PORT" ] && [ -e "$EFM_TEST_DEVICE_END" ] 
 
 cd tests/bin/Debug/net48
 xvfb-run -a env LD_PRELOAD="$root/stubs/bin/serial_ioctl.so" \
-  mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Program.Tests.dll
+  mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Program.Tests.dll "$@"
