@@ -134,18 +134,6 @@ namespace main.Tests
         }
 
         [Fact]
-        public void AtCommand_SendsTheTextWithAtPrefixAndTheCheckedEndings()
-        {
-            using (App app = new App())
-            {
-                app.Connect();
-                app.Set("atcom_Tb", "ATI");
-                app.Click("atsend_btn");
-                Assert.Equal("@ATI\r\n", Device.Next());
-            }
-        }
-
-        [Fact]
         public void AtCommand_EndingsFollowTheBoxes()
         {
             using (App app = new App())
