@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -89,6 +90,30 @@ namespace main.Tests
                 app.WaitUntil(() => app.Get<Control>("terminal_rTB1").Text.Contains(">>: hello PC"));
                 Assert.Matches(@"\[[^\]]+\] <<: hello module", app.Text("terminal_rTB1"));
                 Assert.Matches(@"\[[^\]]+\] >>: hello PC", app.Text("terminal_rTB1"));
+            }
+        }
+
+        private static int ColourOf(App app, string box, string text)
+        {
+            return app.Ui(() =>
+            {
+                RichTextBox shown = app.Get<RichTextBox>(box);
+                shown.Select(shown.Text.IndexOf(text), text.Length);
+                return shown.SelectionColor.ToArgb();
+            });
+        }
+
+        [Fact]
+        public void Colours_AreKeptInBoxesThatHadNoWindowYet()
+        {
+            using (App app = new App())
+            {
+                Assert.Equal(Color.DarkRed.ToArgb(), ColourOf(app, "COM_open_info_rtb", "EFM disconnected"));
+                // The terminal stays hidden while " PCCONN" goes out and "iamhere" comes in.
+                app.Connect();
+                app.Ui(() => app.Get<CheckBox>("Terminal_checkBox1").Checked = true);
+                Assert.Equal(Color.Green.ToArgb(), ColourOf(app, "terminal_rTB1", "PCCONN"));
+                Assert.Equal(Color.DarkRed.ToArgb(), ColourOf(app, "terminal_rTB1", "iamhere"));
             }
         }
 
