@@ -25,7 +25,9 @@ namespace main.Tests
             ui = new Thread(() => main.Invoke(null, null));
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
-            Form = WaitFor(() => Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f.IsHandleCreated && f.Visible));
+            // Mono marks the window's thread only once the window is made; until then Invoke runs
+            // on the caller's thread, and any handle it creates would belong to the test thread.
+            Form = WaitFor(() => Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f.IsHandleCreated && f.Visible && f.InvokeRequired));
             Device.Clear();
         }
 
