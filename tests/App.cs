@@ -24,6 +24,8 @@ namespace main.Tests
             MethodInfo main = typeof(Launcher.SerialEvents).Assembly.GetType("Launcher.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
             ui = new Thread(() => main.Invoke(null, null));
             ui.SetApartmentState(ApartmentState.STA);
+            // A window that a failed test leaves open does not keep the run from ending.
+            ui.IsBackground = true;
             ui.Start();
             // Mono marks the window's thread only once the window is made; until then Invoke runs
             // on the caller's thread, and any handle it creates would belong to the test thread.
@@ -95,6 +97,9 @@ namespace main.Tests
             Form box = WaitFor(() => Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible));
             string message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
             box.Invoke(new Action(() => box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick()));
+            // The box's own loop ends after the click, when its handle goes. A Close sent to the
+            // window before then would run in that loop and leave the window's loop running.
+            WaitFor(() => box.IsHandleCreated ? null : "");
             return message;
         }
 

@@ -13,9 +13,9 @@ namespace Launcher
         private static Thread thread;
 
         /// <summary>
-        /// Starts the watching thread once. While Form1's port is open and holds bytes that arrived
-        /// since the last event, DataReceived is raised on this thread, one event after another.
-        /// Where a handler leaves bytes unread, it is raised again only when more arrive.
+        /// Starts the watching thread once. While Form1's port is open and holds unread bytes,
+        /// DataReceived is raised on this thread, one event after another, so a frame that comes
+        /// while a handler runs gets its own event.
         /// </summary>
         public static void Start()
         {
@@ -29,24 +29,17 @@ namespace Launcher
 
             thread = new Thread(delegate ()
             {
-                int unread = 0;
                 while (true)
                 {
                     Thread.Sleep(10);
                     try
                     {
                         SerialPort port = (SerialPort)portField.GetValue(null);
-                        int waiting = port != null && port.IsOpen ? port.BytesToRead : 0;
-                        if (waiting > unread)
-                        {
-                            raise.Invoke(port, new[] { args });
-                            waiting = port.IsOpen ? port.BytesToRead : 0;
-                        }
-                        unread = waiting;
+                        if (port != null && port.IsOpen && port.BytesToRead > 0) raise.Invoke(port, new[] { args });
                     }
                     catch (Exception)
                     {
-                        unread = 0;
+                        // The port closed while it was read: look again.
                     }
                 }
             });
