@@ -452,7 +452,7 @@ namespace main
                         {
                             signal_state_TextBox.Text = "-83...-75 dBm >> Good";
                         }
-                        else if ((rssi_value > 19) && (rssi_value <= 30))
+                        else if ((rssi_value > 19) && (rssi_value <= 31))
                         {
                             signal_state_TextBox.Text = "-73...-53 dBm >> Excellent";
                         }
@@ -741,7 +741,8 @@ namespace main
         /// <summary>
         /// Runs on the serial port's worker thread, not the UI thread, so every control access
         /// below goes through Invoke. One event reads exactly one frame: characters are taken until
-        /// the '|' terminator. ReadTimeout is -1, so ReadChar blocks until the unit sends one.
+        /// the '|' terminator. ReadChar waits at most ReadTimeout for each character, so a frame
+        /// cut off, as by a Close, ends in a TimeoutException, shown below, and is dropped.
         /// </summary>
         private void _serialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
@@ -767,11 +768,14 @@ namespace main
                     msg= msg.Remove(msg.IndexOf("|"),1);
 
 
-                    terminal_rTB1.Invoke(new EventHandler(delegate
+                    // Posted without waiting, so this thread never waits on the UI thread for the
+                    // terminal; the frame is copied, as msg is reset by the next event.
+                    string frame = msg;
+                    terminal_rTB1.BeginInvoke(new EventHandler(delegate
                     {
                         terminal_rTB1.AppendText("\n[" + DateTime.Now.ToShortTimeString() + ":" + DateTime.Now.Second + "." + DateTime.Now.Millisecond + "]", System.Drawing.Color.DarkRed);
                         terminal_rTB1.AppendText(" >>: ", System.Drawing.Color.DarkRed);
-                        terminal_rTB1.AppendText(msg, System.Drawing.Color.DarkRed);
+                        terminal_rTB1.AppendText(frame, System.Drawing.Color.DarkRed);
                     }));
                 }
 
@@ -813,9 +817,9 @@ namespace main
                     _serialPort.DataBits = 8;
                     _serialPort.StopBits = StopBits.One;
                     _serialPort.Handshake = Handshake.None;
-                    // An infinite read timeout lets ReadChar wait for a whole frame. The 2000 ms
-                    // write timeout is what raises the TimeoutException below.
-                    _serialPort.ReadTimeout = -1;
+                    // ReadChar waits up to 2000 ms for each character of a frame, not for ever. The
+                    // 2000 ms write timeout is what raises the TimeoutException below.
+                    _serialPort.ReadTimeout = 2000;
                     _serialPort.WriteTimeout = 2000;
                     // Removing first keeps the handler attached only once across reconnects.
                     // Removing a delegate that was never added does nothing.

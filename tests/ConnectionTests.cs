@@ -74,6 +74,22 @@ namespace main.Tests
         }
 
         [Fact]
+        public void Close_DuringAFrame_DropsTheCutFrame()
+        {
+            using (App app = new App())
+            {
+                app.Connect();
+                Device.Send("PART", "");
+                app.WaitUntil(() => app.Get<string>("msg") == "PART");
+                app.Click("comport_close_bt");
+                Assert.Equal("PCDIS", Device.Next());
+                Assert.Equal("The operation has timed out.", App.Answer("OK"));
+                app.Connect();
+                Assert.DoesNotContain("PART", app.Text("terminal_rTB1"));
+            }
+        }
+
+        [Fact]
         public void Terminal_SendsTypedTextAsOneFrameAndLogsBothWays()
         {
             using (App app = new App())

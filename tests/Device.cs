@@ -49,9 +49,9 @@ namespace main.Tests
             while (frames.TryTake(out frame)) { }
         }
 
-        public static void Send(string frame)
+        public static void Send(string frame, string end = "|")
         {
-            byte[] bytes = Encoding.ASCII.GetBytes(frame + "|");
+            byte[] bytes = Encoding.ASCII.GetBytes(frame + end);
             output.Write(bytes, 0, bytes.Length);
             output.Flush();
         }
