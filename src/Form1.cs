@@ -740,9 +740,10 @@ namespace main
 
         /// <summary>
         /// Runs on the serial port's worker thread, not the UI thread, so every control access
-        /// below goes through Invoke. One event reads exactly one frame: characters are taken until
-        /// the '|' terminator. ReadChar waits at most ReadTimeout for each character, so a frame
-        /// cut off, as by a Close, ends in a TimeoutException, shown below, and is dropped.
+        /// below goes through Invoke, or BeginInvoke for the terminal. One event reads exactly one
+        /// frame: characters are taken until the '|' terminator. ReadChar waits at most ReadTimeout
+        /// for each character, so a frame cut off, as by a Close, ends in a TimeoutException, shown
+        /// below, and is dropped.
         /// </summary>
         private void _serialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
