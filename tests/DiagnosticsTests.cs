@@ -4,7 +4,7 @@ using Xunit;
 namespace main.Tests
 {
     /// <summary>
-    /// Jobs 5 to 12: the module's state and the Diagnostics tab.
+    /// The module's state and the Diagnostics tab.
     /// </summary>
     public class DiagnosticsTests
     {

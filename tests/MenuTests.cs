@@ -8,7 +8,7 @@ using Xunit;
 namespace main.Tests
 {
     /// <summary>
-    /// Jobs 20 to 23: the File and Help menus.
+    /// The File and Help menus.
     /// </summary>
     public class MenuTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace main.Tests
 {
     /// <summary>
-    /// Jobs 16 to 18: the sensor list and the settings record on the Events and Settings tabs.
+    /// The sensor list and the settings record on the Events and Settings tabs.
     /// </summary>
     public class SettingsTests
     {

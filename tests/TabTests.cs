@@ -6,7 +6,7 @@ using Xunit;
 namespace main.Tests
 {
     /// <summary>
-    /// Jobs 13 to 15: the Measure, SMS and Position tabs.
+    /// The Measure, SMS and Position tabs.
     /// </summary>
     public class TabTests
     {
