@@ -367,7 +367,7 @@ namespace main
             this.credit_get_btn.TabIndex = 1;
             this.credit_get_btn.Text = "Get";
             this.credit_get_btn.UseVisualStyleBackColor = true;
-            this.credit_get_btn.Click += new System.EventHandler(this.credit_get_btn_Click_1);
+            this.credit_get_btn.Click += new System.EventHandler(this.credit_get_btn_Click);
             // 
             // credit_tb
             // 
@@ -1105,7 +1105,7 @@ namespace main
             this.meas_sensor_get_btn.TabIndex = 0;
             this.meas_sensor_get_btn.Text = "Send";
             this.meas_sensor_get_btn.UseVisualStyleBackColor = true;
-            this.meas_sensor_get_btn.Click += new System.EventHandler(this.get_sensor_meas_btn_Click);
+            this.meas_sensor_get_btn.Click += new System.EventHandler(this.meas_sensor_get_btn_Click);
             // 
             // label27
             // 
@@ -1942,7 +1942,7 @@ namespace main
             this.save_to_flash_btn.TabIndex = 6;
             this.save_to_flash_btn.Text = "Save to Flash";
             this.save_to_flash_btn.UseVisualStyleBackColor = true;
-            this.save_to_flash_btn.Click += new System.EventHandler(this.button1_Click);
+            this.save_to_flash_btn.Click += new System.EventHandler(this.save_to_flash_btn_Click);
             // 
             // menuStrip1
             // 
@@ -2022,7 +2022,7 @@ namespace main
             this.Terminal_checkBox1.TabIndex = 5;
             this.Terminal_checkBox1.Text = "Terminal";
             this.Terminal_checkBox1.UseVisualStyleBackColor = true;
-            this.Terminal_checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.Terminal_checkBox1.CheckedChanged += new System.EventHandler(this.Terminal_checkBox1_CheckedChanged);
             // 
             // Send_richTextBox1
             // 

@@ -994,7 +994,7 @@ namespace main
             }
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void Terminal_checkBox1_CheckedChanged(object sender, EventArgs e)
         {
             if(Terminal_checkBox1.Checked == true)
             {
@@ -1164,7 +1164,7 @@ namespace main
             serialPort_write("@ATH" + "\r\n");
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void save_to_flash_btn_Click(object sender, EventArgs e)
         {
             saveToFlash();
         }
@@ -1189,7 +1189,7 @@ namespace main
         /// "%&lt;n&gt;h" is added. For text "T1" and 30 minutes: "MEAS:T1%30m". For all values and
         /// 5 hours: "MEASALL%5h".
         /// </summary>
-        private void get_sensor_meas_btn_Click(object sender, EventArgs e)
+        private void meas_sensor_get_btn_Click(object sender, EventArgs e)
         {
             if (meas_all_tb.Checked == false)
             {
@@ -1304,7 +1304,7 @@ namespace main
             serialPort_write(@"GETPOS" + "\r\n");
         }
 
-        private void credit_get_btn_Click_1(object sender, EventArgs e)
+        private void credit_get_btn_Click(object sender, EventArgs e)
         {
             serialPort_write(@"CRED" + "\r\n");
         }
