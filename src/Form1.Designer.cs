@@ -130,7 +130,7 @@ namespace main
             this.Interval_save_btn = new System.Windows.Forms.Button();
             this.label34 = new System.Windows.Forms.Label();
             this.label33 = new System.Windows.Forms.Label();
-            this.Evetns_tresholds_gb = new System.Windows.Forms.GroupBox();
+            this.Events_tresholds_gb = new System.Windows.Forms.GroupBox();
             this.label38 = new System.Windows.Forms.Label();
             this.label37 = new System.Windows.Forms.Label();
             this.Sensor2_comboBox2 = new System.Windows.Forms.ComboBox();
@@ -219,7 +219,7 @@ namespace main
             ((System.ComponentModel.ISupportInitialize)(this.interval_timestamp_num)).BeginInit();
             this.panel2.SuspendLayout();
             this.panel1.SuspendLayout();
-            this.Evetns_tresholds_gb.SuspendLayout();
+            this.Events_tresholds_gb.SuspendLayout();
             this.sms_tab.SuspendLayout();
             this.sms_gb.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.sms_delete_select_num)).BeginInit();
@@ -1120,7 +1120,7 @@ namespace main
             // 
             this.tabPage6.Controls.Add(this.alerts_groupBox3);
             this.tabPage6.Controls.Add(this.Events_intervals_gb);
-            this.tabPage6.Controls.Add(this.Evetns_tresholds_gb);
+            this.tabPage6.Controls.Add(this.Events_tresholds_gb);
             this.tabPage6.Location = new System.Drawing.Point(4, 22);
             this.tabPage6.Name = "tabPage6";
             this.tabPage6.Size = new System.Drawing.Size(636, 266);
@@ -1391,26 +1391,26 @@ namespace main
             this.label33.TabIndex = 2;
             this.label33.Text = "SMS";
             // 
-            // Evetns_tresholds_gb
+            // Events_tresholds_gb
             // 
-            this.Evetns_tresholds_gb.Controls.Add(this.label38);
-            this.Evetns_tresholds_gb.Controls.Add(this.label37);
-            this.Evetns_tresholds_gb.Controls.Add(this.Sensor2_comboBox2);
-            this.Evetns_tresholds_gb.Controls.Add(this.Sensor1_comboBox1);
-            this.Evetns_tresholds_gb.Controls.Add(this.label36);
-            this.Evetns_tresholds_gb.Controls.Add(this.label35);
-            this.Evetns_tresholds_gb.Controls.Add(this.Tresholds_save_btn);
-            this.Evetns_tresholds_gb.Controls.Add(this.treshold_value_4_tb);
-            this.Evetns_tresholds_gb.Controls.Add(this.treshold_value_3_tb);
-            this.Evetns_tresholds_gb.Controls.Add(this.treshold_value_2_tb);
-            this.Evetns_tresholds_gb.Controls.Add(this.treshold_value_1_tb);
-            this.Evetns_tresholds_gb.Enabled = false;
-            this.Evetns_tresholds_gb.Location = new System.Drawing.Point(3, 12);
-            this.Evetns_tresholds_gb.Name = "Evetns_tresholds_gb";
-            this.Evetns_tresholds_gb.Size = new System.Drawing.Size(343, 169);
-            this.Evetns_tresholds_gb.TabIndex = 0;
-            this.Evetns_tresholds_gb.TabStop = false;
-            this.Evetns_tresholds_gb.Text = "Tresholds";
+            this.Events_tresholds_gb.Controls.Add(this.label38);
+            this.Events_tresholds_gb.Controls.Add(this.label37);
+            this.Events_tresholds_gb.Controls.Add(this.Sensor2_comboBox2);
+            this.Events_tresholds_gb.Controls.Add(this.Sensor1_comboBox1);
+            this.Events_tresholds_gb.Controls.Add(this.label36);
+            this.Events_tresholds_gb.Controls.Add(this.label35);
+            this.Events_tresholds_gb.Controls.Add(this.Tresholds_save_btn);
+            this.Events_tresholds_gb.Controls.Add(this.treshold_value_4_tb);
+            this.Events_tresholds_gb.Controls.Add(this.treshold_value_3_tb);
+            this.Events_tresholds_gb.Controls.Add(this.treshold_value_2_tb);
+            this.Events_tresholds_gb.Controls.Add(this.treshold_value_1_tb);
+            this.Events_tresholds_gb.Enabled = false;
+            this.Events_tresholds_gb.Location = new System.Drawing.Point(3, 12);
+            this.Events_tresholds_gb.Name = "Events_tresholds_gb";
+            this.Events_tresholds_gb.Size = new System.Drawing.Size(343, 169);
+            this.Events_tresholds_gb.TabIndex = 0;
+            this.Events_tresholds_gb.TabStop = false;
+            this.Events_tresholds_gb.Text = "Tresholds";
             // 
             // label38
             // 
@@ -2137,8 +2137,8 @@ namespace main
             this.panel2.PerformLayout();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
-            this.Evetns_tresholds_gb.ResumeLayout(false);
-            this.Evetns_tresholds_gb.PerformLayout();
+            this.Events_tresholds_gb.ResumeLayout(false);
+            this.Events_tresholds_gb.PerformLayout();
             this.sms_tab.ResumeLayout(false);
             this.sms_gb.ResumeLayout(false);
             this.sms_gb.PerformLayout();
@@ -2299,7 +2299,7 @@ namespace main
         private System.Windows.Forms.Button Interval_save_btn;
         private System.Windows.Forms.Label label34;
         private System.Windows.Forms.Label label33;
-        private System.Windows.Forms.GroupBox Evetns_tresholds_gb;
+        private System.Windows.Forms.GroupBox Events_tresholds_gb;
         private System.Windows.Forms.Button Tresholds_save_btn;
         private System.Windows.Forms.TextBox treshold_value_4_tb;
         private System.Windows.Forms.TextBox treshold_value_3_tb;

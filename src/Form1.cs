@@ -151,7 +151,7 @@ namespace main
                         meas_credit_gb.Enabled = true;
                         meas_sensors_gb.Enabled = true;
                         meas_sensor_get_btn.Enabled = true;
-                        Evetns_tresholds_gb.Enabled = true;
+                        Events_tresholds_gb.Enabled = true;
                         Events_intervals_gb.Enabled = true;
                         Interval_save_btn.Enabled = true;
                         Tresholds_save_btn.Enabled = true;
@@ -976,7 +976,7 @@ namespace main
                 meas_credit_gb.Enabled = false;
                 meas_sensors_gb.Enabled = false;
                 meas_sensor_get_btn.Enabled = false;
-                Evetns_tresholds_gb.Enabled = false;
+                Events_tresholds_gb.Enabled = false;
                 Events_intervals_gb.Enabled = false;
                 Interval_save_btn.Enabled = false;
                 Tresholds_save_btn.Enabled = false;
