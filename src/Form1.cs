@@ -879,17 +879,17 @@ namespace main
         
         void saveToFlash()
         {
-            String mesg,tmp2;
+            String alert,tmp2;
 
             // "x" is sent when no alert route is selected.
-            if (alert_gprs_rb.Checked) { mesg = "g"; }
-            else if (alert_sms_rb.Checked) { mesg = "s"; }
-            else if (alert_pc_rb.Checked) { mesg = "p"; }
-            else mesg = "x";
+            if (alert_gprs_rb.Checked) { alert = "g"; }
+            else if (alert_sms_rb.Checked) { alert = "s"; }
+            else if (alert_pc_rb.Checked) { alert = "p"; }
+            else alert = "x";
             // Builds one '*'-separated record after the "FLSU:" prefix, with a trailing '*'. Any
             // '*' typed into a text field would split that field in two. All four Save buttons
             // send this same full record.
-            tmp2 = "FLSU:" + "RFLSU*" + partner_tel_num_tb.Text+"*"+ home_operator.Text+"*"+ apn_tb.Text+"*"+ webpageip_tb.Text+"*"+ webpageport_tb.Text+"*"+ webpage_sub_tb.Text+"*"+ credit_num_tb.Text + "*" + credit_msg_tb.Text + "*" + interval_timestamp_num.Value + "*" + interval_gprs_num.Value + "*" + interval_sms_num.Value + "*" + Sensor1_comboBox1.Text + "*" + treshold_value_1_tb.Text + "*" + treshold_value_2_tb.Text + "*" + Sensor2_comboBox2.Text + "*" + treshold_value_3_tb.Text + "*" + treshold_value_4_tb.Text + "*" + mesg + "*";
+            tmp2 = "FLSU:" + "RFLSU*" + partner_tel_num_tb.Text+"*"+ home_operator.Text+"*"+ apn_tb.Text+"*"+ webpageip_tb.Text+"*"+ webpageport_tb.Text+"*"+ webpage_sub_tb.Text+"*"+ credit_num_tb.Text + "*" + credit_msg_tb.Text + "*" + interval_timestamp_num.Value + "*" + interval_gprs_num.Value + "*" + interval_sms_num.Value + "*" + Sensor1_comboBox1.Text + "*" + treshold_value_1_tb.Text + "*" + treshold_value_2_tb.Text + "*" + Sensor2_comboBox2.Text + "*" + treshold_value_3_tb.Text + "*" + treshold_value_4_tb.Text + "*" + alert + "*";
 	
 	        serialPort_write(tmp2);
         }
